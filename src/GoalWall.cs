@@ -55,6 +55,6 @@ public class GoalWall : MonoBehaviour
         );
 
         // Runs at once on the hit, not after the flash ends.
-        TimeScaleManager.Instance.RestoreTimeScale();;
+        TimeScaleManager.Instance.RestoreTimeScale();
     }
 }
